@@ -601,7 +601,7 @@ namespace L2Clicker
             this.checkBoxN7.Name = "checkBoxN7";
             this.checkBoxN7.Padding = new System.Windows.Forms.Padding(5, 5, 0, 5);
             this.checkBoxN7.Size = new System.Drawing.Size(47, 29);
-            this.checkBoxN7.TabIndex = 60;
+            this.checkBoxN7.TabIndex = 58;
             this.checkBoxN7.Text = "N7";
             this.checkBoxN7.UseVisualStyleBackColor = false;
             // 
